@@ -52,6 +52,15 @@ namespace Grinder.Tests {
             }
         }
 
+        /// <summary>
+        /// Shows the form and waits until it is active, so that no focus change comes after a
+        /// selection that the test makes.
+        /// </summary>
+        private static void Show(MainForm form) {
+            form.Show();
+            UiThread.Pump(() => Form.ActiveForm == form);
+        }
+
         private static void SetTemplate(MainForm form, string template) {
             UiThread.Get<TextBox>(form, "textTemplate").Text = template;
         }
@@ -116,7 +125,7 @@ namespace Grinder.Tests {
         public void RemoveDropsSelectedRowsAndAnEmptyListClearsTheCache() {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
-                    form.Show();
+                    Show(form);
                     var image = Path.Combine(_folder, "i.png");
                     using (var bitmap = new Bitmap(1, 1)) bitmap.Save(image);
                     Add(form, MakeFile("a.txt"), image, MakeFile("c.txt"));
@@ -142,7 +151,7 @@ namespace Grinder.Tests {
         public void MoveUpAndDownShiftSelectedRowsAndRenumber() {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
-                    form.Show();
+                    Show(form);
                     Add(form, MakeFile("a.txt"), MakeFile("b.txt"), MakeFile("c.txt"));
                     SetTemplate(form, "[C]");
 
@@ -225,7 +234,7 @@ namespace Grinder.Tests {
         public void AdvancedButtonShowsAndHidesThePanel() {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
-                    form.Show();
+                    Show(form);
                     var panel = UiThread.Get<Panel>(form, "panelAdvanced");
                     UiThread.Call(form, "btnAdvanced_Click", form, EventArgs.Empty);
                     Assert.True(panel.Visible);
