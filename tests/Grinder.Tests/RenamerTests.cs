@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using Grinder.Plugins;
+using Grinder.Renamer;
+using Xunit;
+
+namespace Grinder.Tests {
+    /// <summary>
+    /// The rules of the renaming engine and the image plugin, on files in a folder of each test's.
+    /// </summary>
+    public class RenamerTests : IDisposable {
+        private readonly string _folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+        public void Dispose() {
+            Directory.Delete(_folder, true);
+        }
+
+        private FileInfo MakeFile(string name, string text = "") {
+            var path = Path.Combine(_folder, name);
+            File.WriteAllText(path, text);
+            return new FileInfo(path);
+        }
+
+        private FileInfo MakeImage(string name, int width, int height) {
+            var path = Path.Combine(_folder, name);
+            using (var bitmap = new Bitmap(width, height)) bitmap.Save(path);
+            return new FileInfo(path);
+        }
+
+        private static FileRenamer Renamer(string template) {
+            return new FileRenamer(true) { Template = template, RenamePlugins = PluginManager.RenamePlugins };
+        }
+
+        [Fact]
+        public void TokensAreReplacedAndOtherTextStays() {
+            var file = MakeFile("photo.jpeg");
+            Assert.Equal("photo-jpeg-7-[X]", Renamer("[N]-[E]-[C]-[X]").GetNewName(file, 7));
+            Assert.Equal("README", Renamer("[N][E]").GetNewName(MakeFile("README"), 1));
+        }
+
+        [Theory]
+        [InlineData("[N1-1]", "h")]
+        [InlineData("[N2-4]", "oli")]
+        [InlineData("[N5-99]", "day")]
+        [InlineData("[N8-9]", "")]
+        public void RangeTakesCharactersCountedFromOneCutAtTheNamesEnd(string template, string expected) {
+            Assert.Equal(expected, Renamer(template).GetNewName(MakeFile("holiday.txt"), 1));
+        }
+
+        [Fact]
+        public void FindReplaceRunsInOrderThenInvalidCharactersAreReplaced() {
+            var renamer = Renamer("[N]:x");
+            renamer.FindReplaceItems = new List<KeyValuePair<string, string>> {
+                new KeyValuePair<string, string>("a", "b"),
+                new KeyValuePair<string, string>("b", "c/"),
+                new KeyValuePair<string, string>("", "z")
+            };
+            renamer.ReplaceInvalidCharsWith = "_";
+            Assert.Equal("c_c__x", renamer.GetNewName(MakeFile("ab.txt"), 1));
+        }
+
+        [Fact]
+        public void ImageTokensAreReadForImagesAndEmptyForOtherFiles() {
+            var renamer = Renamer("[N]_[Width]x[Height]");
+            Assert.Equal("wide_4x2", renamer.GetNewName(MakeImage("wide.png", 4, 2), 1));
+            Assert.Equal("tall_3x5", renamer.GetNewName(MakeImage("tall.PNG", 3, 5), 1));
+            Assert.Equal("broken_x", renamer.GetNewName(MakeFile("broken.png", "no image"), 1));
+            Assert.Equal("text_x", renamer.GetNewName(MakeFile("text.txt"), 1));
+        }
+
+        [Fact]
+        public void CachedTokensAreKeptUntilTheCacheIsCleared() {
+            var renamer = Renamer("[Width]");
+            var image = MakeImage("i.png", 1, 1);
+            renamer.CacheFileTokens(image);
+            MakeImage("i.png", 6, 1);
+            Assert.Equal("1", renamer.GetNewName(image, 1));
+            renamer.ClearCache();
+            Assert.Equal("6", renamer.GetNewName(image, 1));
+            Assert.Equal("6", new FileRenamer(false) { Template = "[Width]", RenamePlugins = PluginManager.RenamePlugins }.GetNewName(image, 1));
+        }
+
+        [Fact]
+        public void ProcessFileReplacesAnExistingTargetOnlyWithOverwrite() {
+            var destination = Directory.CreateDirectory(Path.Combine(_folder, "out")).FullName;
+            var target = Path.Combine(destination, "new.txt");
+            File.WriteAllText(target, "old");
+
+            var copy = new ProcessFileParams(MakeFile("a.txt", "a"), "new.txt", FileProcessingMode.Copy, destination, false);
+            Assert.Throws<IOException>(() => FileRenamer.ProcessFile(copy));
+            Assert.Equal("old", File.ReadAllText(target));
+
+            var move = new ProcessFileParams(MakeFile("a.txt", "a"), "new.txt", FileProcessingMode.Move, destination, true);
+            FileRenamer.ProcessFile(move);
+            Assert.Equal("a", File.ReadAllText(target));
+            Assert.False(File.Exists(Path.Combine(_folder, "a.txt")));
+
+            var rename = new ProcessFileParams(MakeFile("b.txt", "b"), "b.txt", FileProcessingMode.Rename, destination, true);
+            FileRenamer.ProcessFile(rename);
+            Assert.Equal("b", File.ReadAllText(Path.Combine(_folder, "b.txt")));
+        }
+    }
+}
