@@ -9,23 +9,10 @@ namespace Grinder.Tests {
     /// <summary>
     /// The dialogs as the main window opens them, and the options that persist between runs.
     /// </summary>
-    public class DialogTests : IDisposable {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly string _workingDirectory = Environment.CurrentDirectory;
-
-        public DialogTests() {
-            Directory.CreateDirectory(_folder);
-            Environment.CurrentDirectory = _folder;
-        }
-
-        public void Dispose() {
-            Environment.CurrentDirectory = _workingDirectory;
-            Directory.Delete(_folder, true);
-        }
-
+    public class DialogTests : FolderTests {
         private MainForm FormWithFile(string name) {
             var form = new MainForm();
-            var file = Path.Combine(_folder, name);
+            var file = Path.Combine(Folder, name);
             File.WriteAllText(file, "");
             UiThread.Call(form, "StartFileAddThread", (object) new object[] { file });
             UiThread.Wait(form, "_addWorker");

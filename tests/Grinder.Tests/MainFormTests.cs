@@ -9,25 +9,11 @@ using Xunit;
 
 namespace Grinder.Tests {
     /// <summary>
-    /// The jobs of the main window, through its own handlers, on files in a folder of each test's,
-    /// which is also the working directory where the settings file goes.
+    /// The jobs of the main window, through its own handlers.
     /// </summary>
-    public class MainFormTests : IDisposable {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly string _workingDirectory = Environment.CurrentDirectory;
-
-        public MainFormTests() {
-            Directory.CreateDirectory(_folder);
-            Environment.CurrentDirectory = _folder;
-        }
-
-        public void Dispose() {
-            Environment.CurrentDirectory = _workingDirectory;
-            Directory.Delete(_folder, true);
-        }
-
+    public class MainFormTests : FolderTests {
         private string MakeFile(string name) {
-            var path = Path.Combine(_folder, name);
+            var path = Path.Combine(Folder, name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, name);
             return path;
@@ -92,7 +78,7 @@ namespace Grinder.Tests {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
                     Add(form, MakeFile("a.txt"), MakeFile("b.txt"));
-                    Add(form, Path.Combine(_folder, "b.txt"), MakeFile("c.txt"));
+                    Add(form, Path.Combine(Folder, "b.txt"), MakeFile("c.txt"));
                     Assert.Equal(new[] { "a.txt", "b.txt", "c.txt" }, Column(form, 1));
                 }
             });
@@ -104,7 +90,7 @@ namespace Grinder.Tests {
                 using (var form = new MainForm()) {
                     MakeFile(Path.Combine("dir", "x.txt"));
                     MakeFile(Path.Combine("dir", "sub", "y.txt"));
-                    var data = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(_folder, "dir") });
+                    var data = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(Folder, "dir") });
                     Action drop = () => {
                         UiThread.Call(form, "listPreview_DragDrop", form, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None));
                         UiThread.Wait(form, "_addWorker");
@@ -126,7 +112,7 @@ namespace Grinder.Tests {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
                     Show(form);
-                    var image = Path.Combine(_folder, "i.png");
+                    var image = Path.Combine(Folder, "i.png");
                     using (var bitmap = new Bitmap(1, 1)) bitmap.Save(image);
                     Add(form, MakeFile("a.txt"), image, MakeFile("c.txt"));
                     SetTemplate(form, "[Width]");
@@ -246,7 +232,7 @@ namespace Grinder.Tests {
 
         private void Process(MainForm form, FileProcessingMode mode, bool overwrite) {
             UiThread.Get<ComboBox>(form, "comboOperation").SelectedItem = mode;
-            UiThread.Get<TextBox>(form, "textDestination").Text = Path.Combine(_folder, "out");
+            UiThread.Get<TextBox>(form, "textDestination").Text = Path.Combine(Folder, "out");
             UiThread.Get<CheckBox>(form, "checkOverwrite").Checked = overwrite;
             UiThread.OnDialog<OverviewForm>(dialog => dialog.DialogResult = DialogResult.OK);
             UiThread.Call(form, "btnRename_Click", form, EventArgs.Empty);
@@ -261,8 +247,8 @@ namespace Grinder.Tests {
                     SetTemplate(form, "[N]_[C].[E]");
                     Process(form, FileProcessingMode.Rename, false);
                     Assert.Equal(new[] { "OK", "OK" }, Column(form, 3));
-                    Assert.Equal("a.txt", File.ReadAllText(Path.Combine(_folder, "a_1.txt")));
-                    Assert.False(File.Exists(Path.Combine(_folder, "b.txt")));
+                    Assert.Equal("a.txt", File.ReadAllText(Path.Combine(Folder, "a_1.txt")));
+                    Assert.False(File.Exists(Path.Combine(Folder, "b.txt")));
                 }
             });
         }
@@ -287,8 +273,8 @@ namespace Grinder.Tests {
                     SetTemplate(form, "moved.[E]");
                     Process(form, FileProcessingMode.Move, false);
                     Assert.Equal("OK", Column(form, 3)[0]);
-                    Assert.False(File.Exists(Path.Combine(_folder, "a.txt")));
-                    Assert.True(File.Exists(Path.Combine(_folder, "out", "moved.txt")));
+                    Assert.False(File.Exists(Path.Combine(Folder, "a.txt")));
+                    Assert.True(File.Exists(Path.Combine(Folder, "out", "moved.txt")));
                 }
             });
         }

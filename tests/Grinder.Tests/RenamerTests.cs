@@ -10,21 +10,15 @@ namespace Grinder.Tests {
     /// <summary>
     /// The rules of the renaming engine and the image plugin, on files in a folder of each test's.
     /// </summary>
-    public class RenamerTests : IDisposable {
-        private readonly string _folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-
-        public void Dispose() {
-            Directory.Delete(_folder, true);
-        }
-
+    public class RenamerTests : FolderTests {
         private FileInfo MakeFile(string name, string text = "") {
-            var path = Path.Combine(_folder, name);
+            var path = Path.Combine(Folder, name);
             File.WriteAllText(path, text);
             return new FileInfo(path);
         }
 
         private FileInfo MakeImage(string name, int width, int height) {
-            var path = Path.Combine(_folder, name);
+            var path = Path.Combine(Folder, name);
             using (var bitmap = new Bitmap(width, height)) bitmap.Save(path);
             return new FileInfo(path);
         }
@@ -84,7 +78,7 @@ namespace Grinder.Tests {
 
         [Fact]
         public void ProcessFileReplacesAnExistingTargetOnlyWithOverwrite() {
-            var destination = Directory.CreateDirectory(Path.Combine(_folder, "out")).FullName;
+            var destination = Directory.CreateDirectory(Path.Combine(Folder, "out")).FullName;
             var target = Path.Combine(destination, "new.txt");
             File.WriteAllText(target, "old");
 
@@ -95,11 +89,11 @@ namespace Grinder.Tests {
             var move = new ProcessFileParams(MakeFile("a.txt", "a"), "new.txt", FileProcessingMode.Move, destination, true);
             FileRenamer.ProcessFile(move);
             Assert.Equal("a", File.ReadAllText(target));
-            Assert.False(File.Exists(Path.Combine(_folder, "a.txt")));
+            Assert.False(File.Exists(Path.Combine(Folder, "a.txt")));
 
             var rename = new ProcessFileParams(MakeFile("b.txt", "b"), "b.txt", FileProcessingMode.Rename, destination, true);
             FileRenamer.ProcessFile(rename);
-            Assert.Equal("b", File.ReadAllText(Path.Combine(_folder, "b.txt")));
+            Assert.Equal("b", File.ReadAllText(Path.Combine(Folder, "b.txt")));
         }
     }
 }
