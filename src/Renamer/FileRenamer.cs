@@ -104,8 +104,8 @@ namespace Grinder.Renamer {
 
         /// <summary>
         /// Renames the file in its folder, or copies or moves it into the destination folder, under
-        /// its new name. An existing target is replaced only with overwrite set; otherwise, as on
-        /// any failure, this throws.
+        /// its new name. A new name that is the file itself leaves it as it is. An existing target
+        /// is replaced only with overwrite set; otherwise, as on any failure, this throws.
         /// </summary>
         public static void ProcessFile(ProcessFileParams parameters) {
             var file = parameters.File;
