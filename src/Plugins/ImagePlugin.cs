@@ -7,16 +7,19 @@ namespace Grinder.Plugins {
     /// Offers the Width and Height of an image, in pixels.
     /// </summary>
     public class ImagePlugin : IRenamePlugin {
+        private static readonly string[] ImageExtensions = { "*.bmp", "*.gif", "*.jpg", "*.jpeg", "*.png" };
+        private static readonly string[] ImageTokens = { "Width", "Height" };
+
         public string Name {
             get { return "Images"; }
         }
 
         public IList<string> Extensions {
-            get { return new[] { "*.bmp", "*.gif", "*.jpg", "*.jpeg", "*.png" }; }
+            get { return ImageExtensions; }
         }
 
         public IList<string> Tokens {
-            get { return new[] { "Width", "Height" }; }
+            get { return ImageTokens; }
         }
 
         /// <summary>
