@@ -116,7 +116,7 @@ namespace Grinder.Forms
 			this.panelAdvanced.AutoSize = true;
 			this.panelAdvanced.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			this.panelAdvanced.Controls.Add(this.separatorAdvanced);
-			this.panelAdvanced.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.panelAdvanced.Dock = System.Windows.Forms.DockStyle.Top;
 			this.panelAdvanced.Location = new System.Drawing.Point(3, 43);
 			this.panelAdvanced.Name = "panelAdvanced";
 			this.panelAdvanced.Size = new System.Drawing.Size(776, 78);

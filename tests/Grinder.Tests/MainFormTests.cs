@@ -222,10 +222,15 @@ namespace Grinder.Tests {
                 using (var form = new MainForm()) {
                     Show(form);
                     var panel = UiThread.Get<Panel>(form, "panelAdvanced");
-                    UiThread.Call(form, "btnAdvanced_Click", form, EventArgs.Empty);
-                    Assert.True(panel.Visible);
-                    UiThread.Call(form, "btnAdvanced_Click", form, EventArgs.Empty);
-                    Assert.False(panel.Visible);
+                    var preview = UiThread.Get<ListView>(form, "listPreview");
+                    var height = preview.Height;
+                    for (var i = 0; i < 2; i++) {
+                        UiThread.Call(form, "btnAdvanced_Click", form, EventArgs.Empty);
+                        Assert.True(panel.Visible);
+                        UiThread.Call(form, "btnAdvanced_Click", form, EventArgs.Empty);
+                        Assert.False(panel.Visible);
+                    }
+                    Assert.Equal(height, preview.Height);
                 }
             });
         }
