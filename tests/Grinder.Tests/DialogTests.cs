@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Grinder.Forms;
@@ -12,10 +11,7 @@ namespace Grinder.Tests {
     public class DialogTests : FolderTests {
         private MainForm FormWithFile(string name) {
             var form = new MainForm();
-            var file = Path.Combine(Folder, name);
-            File.WriteAllText(file, "");
-            UiThread.Call(form, "StartFileAddThread", (object) new object[] { file });
-            UiThread.Wait(form, "_addWorker");
+            Add(form, MakeFile(name));
             return form;
         }
 

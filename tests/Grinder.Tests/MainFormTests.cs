@@ -12,18 +12,6 @@ namespace Grinder.Tests {
     /// The jobs of the main window, through its own handlers.
     /// </summary>
     public class MainFormTests : FolderTests {
-        private string MakeFile(string name) {
-            var path = Path.Combine(Folder, name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, name);
-            return path;
-        }
-
-        private static void Add(MainForm form, params object[] files) {
-            UiThread.Call(form, "StartFileAddThread", (object) files);
-            UiThread.Wait(form, "_addWorker");
-        }
-
         private static ListViewItem[] Rows(MainForm form) {
             return UiThread.Get<ListView>(form, "listPreview").Items.Cast<ListViewItem>().ToArray();
         }
@@ -112,8 +100,7 @@ namespace Grinder.Tests {
             UiThread.Run(() => {
                 using (var form = new MainForm()) {
                     Show(form);
-                    var image = Path.Combine(Folder, "i.png");
-                    using (var bitmap = new Bitmap(1, 1)) bitmap.Save(image);
+                    var image = MakeImage("i.png", 1, 1);
                     Add(form, MakeFile("a.txt"), image, MakeFile("c.txt"));
                     SetTemplate(form, "[Width]");
 
@@ -121,7 +108,7 @@ namespace Grinder.Tests {
                     UiThread.Call(form, "btnRemoveFiles_Click", form, EventArgs.Empty);
                     Assert.Equal(new[] { "i.png" }, Column(form, 1));
 
-                    using (var bitmap = new Bitmap(3, 1)) bitmap.Save(image);
+                    MakeImage("i.png", 3, 1);
                     UiThread.Call(form, "btnRefreshPreview_Click", form, EventArgs.Empty);
                     Assert.Equal("1", Column(form, 2)[0]);
 
