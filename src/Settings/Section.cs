@@ -14,7 +14,7 @@ namespace Grinder.Settings {
         public string Name { get; private set; }
 
         /// <summary>
-        /// The keys and values in the order they were first set.
+        /// The keys and values, in no order that is promised.
         /// </summary>
         public IEnumerable<KeyValuePair<string, string>> Values {
             get { return _values; }
