@@ -720,11 +720,13 @@ namespace Grinder.Forms
 			this.Controls.Add(this.toolStripMain);
 			this.Controls.Add(this.menuMain);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.KeyPreview = true;
 			this.MainMenuStrip = this.menuMain;
 			this.MinimumSize = new System.Drawing.Size(800, 600);
 			this.Name = "MainForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MainForm_KeyUp);
 			this.groupRename.ResumeLayout(false);
 			this.groupRename.PerformLayout();
 			this.panelAdvanced.ResumeLayout(false);

@@ -309,14 +309,16 @@ namespace Grinder.Forms
 				paramsSet.Add(new ProcessFileParams(item.Tag as FileInfo, item.SubItems[2].Text, mode, textDestination.Text, checkOverwrite.Checked));
 			}
 
-			var overviewForm = new OverviewForm(paramsSet.Count, textDestination.Text, mode, checkOverwrite.Checked);
-			if (overviewForm.ShowDialog() == DialogResult.OK)
+			using (var overviewForm = new OverviewForm(paramsSet.Count, textDestination.Text, mode, checkOverwrite.Checked))
 			{
-				ClearStatus();
-				ToggleControls();
-				progressProcess.Maximum = paramsSet.Count;
-				panelProgress.Visible = true;
-				_processWorker.RunWorkerAsync(paramsSet);
+				if (overviewForm.ShowDialog() == DialogResult.OK)
+				{
+					ClearStatus();
+					ToggleControls();
+					progressProcess.Maximum = paramsSet.Count;
+					panelProgress.Visible = true;
+					_processWorker.RunWorkerAsync(paramsSet);
+				}
 			}
 		}
 
@@ -382,6 +384,15 @@ namespace Grinder.Forms
 		}
 
 		/// <summary>
+		/// KeyPreview shows the form a key before the list, so the list's Delete is held back
+		/// while the Remove button is disabled: rows keep their order while files are processed.
+		/// </summary>
+		private void MainForm_KeyUp(object sender, KeyEventArgs e)
+		{
+			e.Handled = e.KeyCode == Keys.Delete && !btnRemoveFiles.Enabled;
+		}
+
+		/// <summary>
 		/// Typed characters found in FileRenamer.InvalidChars are swallowed. The comparison is made
 		/// on one-character strings.
 		/// </summary>
@@ -410,6 +421,9 @@ namespace Grinder.Forms
 
 		private void listPreview_DragDrop(object sender, DragEventArgs e)
 		{
+			// A drop is ignored while files are being added or processed, when the add buttons are
+			// disabled: no second add can start, and its toggle would turn the buttons back on.
+			if (_addWorker.IsBusy || _processWorker.IsBusy) return;
             var fileSet = (string[])e.Data.GetData(DataFormats.FileDrop);
 			if (fileSet == null) return;
 

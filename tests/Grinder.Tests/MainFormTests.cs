@@ -91,6 +91,20 @@ namespace Grinder.Tests {
                     UiThread.Get<CheckBox>(form, "checkRecurse").Checked = true;
                     drop();
                     Assert.Equal(new[] { "x.txt", "y.txt" }, Column(form, 1));
+
+                    // A drop while files are being added or processed starts nothing and leaves
+                    // the toolbar as the run set it.
+                    var args = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+                    UiThread.Call(form, "StartFileAddThread", (object) new object[] { MakeFile("z.txt") });
+                    UiThread.Call(form, "listPreview_DragDrop", form, args);
+                    UiThread.Wait(form, "_addWorker");
+                    SetTemplate(form, "[N].[E]");
+                    UiThread.OnDialog<OverviewForm>(dialog => dialog.DialogResult = DialogResult.OK);
+                    UiThread.Call(form, "btnRename_Click", form, EventArgs.Empty);
+                    UiThread.Call(form, "listPreview_DragDrop", form, args);
+                    Assert.False(UiThread.Get<ToolStripButton>(form, "btnProcess").Enabled);
+                    UiThread.Wait(form, "_processWorker");
+                    Assert.True(UiThread.Get<ToolStripButton>(form, "btnProcess").Enabled);
                 }
             });
         }
@@ -116,6 +130,21 @@ namespace Grinder.Tests {
                     UiThread.Call(form, "btnRemoveFiles_Click", form, EventArgs.Empty);
                     Add(form, image);
                     Assert.Equal("3", Column(form, 2)[0]);
+
+                    // The Delete key in the list removes as the button does, but not while the
+                    // files are processed, whose statuses go to the rows by their order.
+                    var list = UiThread.Get<ListView>(form, "listPreview");
+                    var delete = Message.Create(list.Handle, 0x101, (IntPtr) Keys.Delete, IntPtr.Zero);
+                    Add(form, MakeFile("d.txt"));
+                    SetTemplate(form, "[N].[E]");
+                    Select(form, 0);
+                    UiThread.OnDialog<OverviewForm>(dialog => dialog.DialogResult = DialogResult.OK);
+                    UiThread.Call(form, "btnRename_Click", form, EventArgs.Empty);
+                    UiThread.Call(list, "ProcessKeyMessage", delete);
+                    UiThread.Wait(form, "_processWorker");
+                    Assert.Equal(new[] { "OK", "OK" }, Column(form, 3));
+                    UiThread.Call(list, "ProcessKeyMessage", delete);
+                    Assert.Equal(new[] { "d.txt" }, Column(form, 1));
                 }
             });
         }
