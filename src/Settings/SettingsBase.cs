@@ -7,8 +7,7 @@ namespace Grinder.Settings {
 	/// </summary>
 	public abstract class SettingsBase : IDisposable {
 	    /// <summary>
-	    /// Settings held as named sections of key and value strings; nothing is read or written
-	    /// until Load or Save.
+	    /// The file that Load reads and Save writes.
 	    /// </summary>
 	    protected string File { get; set; }
 
