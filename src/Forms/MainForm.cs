@@ -511,10 +511,9 @@ namespace Grinder.Forms
 				// The counter advances once per row, including rows without a FileInfo, so
 				// numbering follows list order. Start 1 and step 2 give 1, 3, 5.
 				var counter = (int)numCounterStart.Value;
-				FileInfo file;
 				foreach (ListViewItem item in listPreview.Items)
 				{
-					file = item.Tag as FileInfo;
+					var file = item.Tag as FileInfo;
 					if (file != null)
 					{
 						var newName = _renamer.GetNewName(file, counter);
@@ -582,10 +581,9 @@ namespace Grinder.Forms
 					return;
 				}
 
-				var currentParams = workload[i];
 				try
 				{
-					FileRenamer.ProcessFile(currentParams);
+					FileRenamer.ProcessFile(workload[i]);
 				}
 				catch (Exception ex)
 				{
@@ -635,13 +633,11 @@ namespace Grinder.Forms
 			var worker = sender as BackgroundWorker;
 			if (files == null || worker == null) return;
 
-			FileInfo newFile;
-
 			foreach (var singleFile in files)
 			{
 				if (worker.CancellationPending) break;
 
-				newFile = singleFile as FileInfo;
+				var newFile = singleFile as FileInfo;
 				if (newFile == null && singleFile is string)
 				{
 					newFile = new FileInfo(singleFile.ToString());
